@@ -1,0 +1,7 @@
+namespace Google.Play.Games.PackageManager.Exe.Ipc
+{
+    public class PpmError
+    {
+        public string DebugMessage { get; set; }
+    }
+}
